@@ -1587,7 +1587,7 @@ namespace _2D_image_transformation_algorithms
             this.SetValueGreyscaleRed.Name = "SetValueGreyscaleRed";
             this.toolTip1.SetToolTip(this.SetValueGreyscaleRed, resources.GetString("SetValueGreyscaleRed.ToolTip"));
             this.SetValueGreyscaleRed.Value = new decimal(new int[] {
-            122,
+            299,
             0,
             0,
             196608});

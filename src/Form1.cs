@@ -346,9 +346,9 @@ namespace _2D_image_transformation_algorithms
 
         private void btnGrayscaleDefault_Click(object sender, EventArgs e)
         {
-            // These defaults must match the values set in the designer. The red default 0.122 is
-            // not the 0.299 weight used for the histogram luminance.
-            SetValueGreyscaleRed.Value = (decimal)0.122;
+            // These defaults must match the values set in the designer: the luminance weights
+            // 0.299, 0.587 and 0.114 that the histogram uses too.
+            SetValueGreyscaleRed.Value = (decimal)0.299;
             SetValueGreyscaleGreen.Value = (decimal)0.587;
             SetValueGreyscaleBlue.Value = (decimal)0.114;
         }
@@ -716,9 +716,6 @@ namespace _2D_image_transformation_algorithms
             TimeSpan Difference = endTime - startTime;
             toolStripCompuTime.Text = "Converting time: " + Convert.ToString(Difference.TotalSeconds) + " seconds";
             PictureBox1.Image = imgAlg.GetImage();
-            // The original-size label is updated here too, so after a resize both labels show the
-            // new size.
-            SizeInfo(PictureBox1.Image.Width, PictureBox1.Image.Height);
             numResizeNewWidth.Maximum = PictureBox1.Image.Width;
             numResizeNewHeight.Maximum = PictureBox1.Image.Height;
             ToolStripNewSize.Text = PictureBox1.Image.Width + " x " + PictureBox1.Image.Height;
@@ -1270,11 +1267,11 @@ namespace _2D_image_transformation_algorithms
             numMatrix01.Value = 5;
             numMatrix02.Value = 5;
             numMatrix10.Value = -3;
-            numMatrix11.Value = -3;
+            numMatrix11.Value = 0;
             numMatrix12.Value = -3;
             numMatrix20.Value = -3;
             numMatrix21.Value = -3;
-            // The sum is 15 - 18 = -3, so flat areas are pushed toward black.
+            // The sum is 15 - 15 = 0, so flat areas become black.
             numMatrix22.Value = -3;
             numConvFactor.Value = 1;
             numConvOffset.Value = 0;

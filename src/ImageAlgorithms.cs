@@ -125,10 +125,9 @@ namespace _2D_image_transformation_algorithms
 
                 ImageAttributes imageAttributes = new ImageAttributes();
                 imageAttributes.SetColorMatrix(colorMatrix, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
-                // This filter draws from Img, the image last passed to SetImage, not from
-                // bitmapImage, so earlier edits are not carried into this result and bitmapImage
-                // is left unchanged.
-                Image img = Img;
+                // This filter draws from bitmapImage and leaves its result there, so earlier edits
+                // are carried into it and the next filter works on top of it.
+                Image img = bitmapImage;
 
                 Graphics g = null;
                 Bitmap bmp = new Bitmap(Convert.ToInt32(img.Width), Convert.ToInt32(img.Height));
@@ -136,7 +135,8 @@ namespace _2D_image_transformation_algorithms
                 // The destination rectangle is one pixel larger than the bitmap in each direction;
                 // the extra column and row fall outside and are clipped.
                 g.DrawImage(img, new Rectangle(0, 0, bmp.Width + 1, bmp.Height + 1), 0, 0, bmp.Width + 1, bmp.Height + 1, GraphicsUnit.Pixel, imageAttributes);
-                Image = bmp;
+                bitmapImage = bmp;
+                Image = bitmapImage;
             }
             catch
             { }
@@ -828,16 +828,15 @@ namespace _2D_image_transformation_algorithms
                 dw = bitmapImage.Height - bitmapImage.Width;
             }
             Bitmap rotatedImage = new Bitmap(bitmapImage.Width + dw + 40, bitmapImage.Height + dh + 40);
-            // The new bitmap copies the source DPI so DrawImage at a point keeps the same pixel
-            // size.
-            rotatedImage.SetResolution(bitmapImage.HorizontalResolution, bitmapImage.VerticalResolution);
             Graphics gfx = Graphics.FromImage(rotatedImage);
             // Move the origin to the pivot, rotate, then move back, so the image turns about
             // offset plus the padding shift instead of about the canvas corner.
             gfx.TranslateTransform(offset.X + dw/2 + 20, offset.Y + dh/2 + 20);
             gfx.RotateTransform(angle);
             gfx.TranslateTransform(-offset.X -dw/2 - 20, -offset.Y -dh/2 - 20);
-            gfx.DrawImage(bitmapImage, new PointF(dw/2 + 20, dh/2 + 20));
+            // Drawn at its own pixel size, so the DPI does not matter (a new bitmap has none under
+            // Mono, where SetResolution refuses to copy it).
+            gfx.DrawImage(bitmapImage, dw/2 + 20, dh/2 + 20, bitmapImage.Width, bitmapImage.Height);
             bitmapImage = rotatedImage;
         }
     }
