@@ -1,6 +1,5 @@
 namespace _2D_image_transformation_algorithms
 {
-    using System;
     using System.Windows.Forms;
 
     /// <summary>
@@ -13,14 +12,14 @@ namespace _2D_image_transformation_algorithms
             InitializeComponent();
         }
 
-        protected override void OnVisibleChanged(EventArgs e)
+        protected override void SetVisibleCore(bool value)
         {
-            base.OnVisibleChanged(e);
-            // The caller blocks its thread until the work ends, so the window paints itself at
-            // once instead of waiting for the message loop.
-            if (Visible)
+            base.SetVisibleCore(value);
+            // The caller blocks its thread until the work ends, so the window is drawn now,
+            // before the message loop would draw it.
+            if (value)
             {
-                Refresh();
+                Application.DoEvents();
             }
         }
     }

@@ -185,6 +185,8 @@ namespace _2D_image_transformation_algorithms.Tests
                 App.Slide(form, "TrackBarBright", 2000);
                 App.Click(form, "btnApplyBrightnessMatrix");
                 App.AssertColor(71, 161, 255, App.Shown(form).GetPixel(1, 1), 1);
+                App.Click(form, "btnCreateNegative");
+                App.AssertColor(184, 94, 0, App.Shown(form).GetPixel(1, 1), 1);
 
                 App.Field(form, "SetScaleMin", -50);
                 App.Click(form, "btnBrightnessDefault");
@@ -316,6 +318,10 @@ namespace _2D_image_transformation_algorithms.Tests
         {
             using (Form1 form = App.Start())
             {
+                CheckBox centre = App.Get<CheckBox>(form, "cbGeometricsRotationDefault");
+                centre.Checked = false;
+                Assert.True(centre.Checked);
+
                 // Left half red, right half blue.
                 var picture = App.Plain(20, 10, Color.Red);
                 for (int x = 10; x < 20; x++)
@@ -334,7 +340,7 @@ namespace _2D_image_transformation_algorithms.Tests
                 Assert.Equal(Color.Blue.ToArgb(), shown.GetPixel(30, 37).ToArgb());
 
                 App.Open(form, picture);
-                App.Get<CheckBox>(form, "cbGeometricsRotationDefault").Checked = false;
+                centre.Checked = false;
                 Assert.True(App.Get<NumericUpDown>(form, "numGeometricsRotateX").Enabled);
                 App.Field(form, "numGeometricsRotateX", 0);
                 App.Field(form, "numGeometricsRotateY", 0);
@@ -372,16 +378,26 @@ namespace _2D_image_transformation_algorithms.Tests
                 var timer = new Timer { Interval = 100 };
                 timer.Tick += (sender, e) =>
                 {
-                    seen = Application.OpenForms.OfType<AboutBox1>().FirstOrDefault();
-                    if (seen != null)
+                    Form box = Application.OpenForms.OfType<AboutBox1>().FirstOrDefault();
+                    if (box == null)
                     {
-                        timer.Stop();
-                        ((Button)seen.AcceptButton).PerformClick();
+                        return;
+                    }
+                    if (seen == null)
+                    {
+                        seen = box;
+                        (box.AcceptButton as Button)?.PerformClick();
+                    }
+                    else
+                    {
+                        // OK left it open: close it, so that the test fails instead of hanging.
+                        box.Close();
                     }
                 };
                 timer.Start();
 
                 App.Menu(form, "aboutToolStripMenuItem");
+                timer.Stop();
 
                 Assert.NotNull(seen);
                 Assert.Equal(DialogResult.OK, seen.DialogResult);
