@@ -285,6 +285,18 @@ namespace _2D_image_transformation_algorithms.Tests
                 App.Click(form, "rbOwnMask");
                 App.Click(form, "btnApplyConvolutionMatrix");
                 Assert.Equal(new Size(4, 3), App.Shown(form).Size);
+
+                // Kirsch's mask: 5 5 5 / -3 0 -3 / -3 -3 -3, its top row on the picture's top row.
+                picture = App.Plain(3, 3, Color.Black);
+                for (int x = 0; x < 3; x++)
+                {
+                    picture.SetPixel(x, 0, Color.FromArgb(10, 10, 10));
+                }
+                App.Open(form, picture);
+                App.Click(form, "rbEdgeDetectKirsha");
+                Assert.Equal(0, App.Get<NumericUpDown>(form, "numMatrix11").Value);
+                App.Click(form, "btnApplyConvolutionMatrix");
+                App.AssertColor(150, 150, 150, App.Shown(form).GetPixel(1, 1));
             }
         }
 

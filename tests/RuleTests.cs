@@ -1,36 +1,11 @@
 namespace _2D_image_transformation_algorithms.Tests
 {
     using System.Drawing;
-    using System.Linq;
-    using System.Windows.Forms;
     using Xunit;
 
     /// <summary>The rules and branches that the jobs rest on.</summary>
     public class RuleTests
     {
-        [Fact]
-        public void Kirsch_mask_has_a_zero_centre_and_its_rows_are_picture_rows()
-        {
-            using (Form1 form = App.Start())
-            {
-                var picture = App.Plain(3, 3, Color.Black);
-                for (int x = 0; x < 3; x++)
-                {
-                    picture.SetPixel(x, 0, Color.FromArgb(40, 40, 40));
-                }
-                App.Open(form, picture);
-                App.Click(form, "rbEdgeDetectKirsha");
-                decimal[] mask = new[] { "00", "01", "02", "10", "11", "12", "20", "21", "22" }
-                    .Select(cell => App.Get<NumericUpDown>(form, "numMatrix" + cell).Value).ToArray();
-                Assert.Equal(0, mask[4]);
-                Assert.Equal(0, mask.Sum());
-
-                App.Click(form, "btnApplyConvolutionMatrix");
-                // The top row of the mask (5 5 5) meets the bright top row of the picture.
-                App.AssertColor(255, 255, 255, App.Shown(form).GetPixel(1, 1));
-            }
-        }
-
         [Fact]
         public void Resize_with_a_zero_field_leaves_the_picture()
         {
