@@ -94,7 +94,7 @@ namespace _2D_image_transformation_algorithms.Tests
 
         public static string Text(Form1 form, string name)
         {
-            object item = typeof(Form1).GetField(name, Private).GetValue(form);
+            object item = Get<object>(form, name);
             return item is ToolStripItem strip ? strip.Text : ((Control)item).Text;
         }
 
