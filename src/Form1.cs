@@ -70,6 +70,9 @@ namespace _2D_image_transformation_algorithms
         /// </summary>
         private void LoadImage()//Načtení obrázku do PictureBoxu
         {
+            // Mono does not draw a 24-bit image (JPEG, BMP, PNG without alpha) in a picture box of
+            // its own size, so the opened picture is shown as a 32-bit copy.
+            Img = new Bitmap(Img);
             int x = Img.Width;
             int y = Img.Height;
             PictureBox1.Width = x;

@@ -98,10 +98,13 @@ namespace _2D_image_transformation_algorithms.Tests
             return item is ToolStripItem strip ? strip.Text : ((Control)item).Text;
         }
 
-        /// <summary>A picture of the given size filled with one colour.</summary>
+        /// <summary>
+        /// A picture of the given size filled with one colour, 24-bit as a JPEG, a BMP or a PNG
+        /// without alpha loads.
+        /// </summary>
         public static Bitmap Plain(int width, int height, Color color)
         {
-            var picture = new Bitmap(width, height);
+            var picture = new Bitmap(width, height, PixelFormat.Format24bppRgb);
             for (int y = 0; y < height; y++)
             {
                 for (int x = 0; x < width; x++)

@@ -36,14 +36,26 @@ namespace _2D_image_transformation_algorithms.Tests
         {
             using (Form1 form = App.Start())
             {
-                App.Open(form, App.Plain(4, 3, Sample));
+                App.Open(form, App.Plain(40, 30, Sample));
 
-                Assert.Equal(new Size(4, 3), App.Shown(form).Size);
-                Assert.Equal(new Size(4, 3), App.Get<PictureBox>(form, "PictureBox1").Size);
-                Assert.Equal("4 x 3", App.Text(form, "ToolStripOriginalSize"));
-                Assert.Equal(4, App.Get<NumericUpDown>(form, "numResizeNewWidth").Maximum);
-                Assert.Equal(3, App.Get<NumericUpDown>(form, "numResizeNewHeight").Maximum);
-                Assert.Equal(12, App.Get<int[]>(form, "rpole")[10]);
+                PictureBox box = App.Get<PictureBox>(form, "PictureBox1");
+                Assert.Equal(new Size(40, 30), App.Shown(form).Size);
+                Assert.Equal(new Size(40, 30), box.Size);
+                Assert.Equal("40 x 30", App.Text(form, "ToolStripOriginalSize"));
+                Assert.Equal(40, App.Get<NumericUpDown>(form, "numResizeNewWidth").Maximum);
+                Assert.Equal(30, App.Get<NumericUpDown>(form, "numResizeNewHeight").Maximum);
+                Assert.Equal(1200, App.Get<int[]>(form, "rpole")[10]);
+
+                // The picture must be drawn on the screen, not only held by the picture box.
+                Application.DoEvents();
+                using (var screen = new Bitmap(40, 30))
+                {
+                    using (Graphics graphics = Graphics.FromImage(screen))
+                    {
+                        graphics.CopyFromScreen(box.PointToScreen(Point.Empty), Point.Empty, screen.Size);
+                    }
+                    App.AssertColor(10, 100, 250, screen.GetPixel(20, 15));
+                }
             }
         }
 
