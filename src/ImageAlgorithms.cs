@@ -47,10 +47,9 @@ namespace _2D_image_transformation_algorithms
                 thread.Join();
                 form.Dispose();
 
-                // Image takes bitmapImage itself, not a copy, so later filters that edit
-                // bitmapImage in place also change the bitmap Image refers to; LastImage only gets
-                // an untouched bitmap when a filter replaces bitmapImage with a new one.
-                Image = bitmapImage;
+                // Image takes a copy of bitmapImage, so later filters that edit bitmapImage in
+                // place leave it, and LastImage after them, untouched.
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -135,8 +134,9 @@ namespace _2D_image_transformation_algorithms
                 // The destination rectangle is one pixel larger than the bitmap in each direction;
                 // the extra column and row fall outside and are clipped.
                 g.DrawImage(img, new Rectangle(0, 0, bmp.Width + 1, bmp.Height + 1), 0, 0, bmp.Width + 1, bmp.Height + 1, GraphicsUnit.Pixel, imageAttributes);
+                g.Dispose();
                 bitmapImage = bmp;
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             { }
@@ -164,7 +164,7 @@ namespace _2D_image_transformation_algorithms
                     thread.Join();
                     form.Dispose();
                 }
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -218,7 +218,7 @@ namespace _2D_image_transformation_algorithms
                 thread.Start();
                 thread.Join();
                 form.Dispose();
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -291,7 +291,7 @@ namespace _2D_image_transformation_algorithms
                 thread.Start();
                 thread.Join();
                 form.Dispose();
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -340,7 +340,7 @@ namespace _2D_image_transformation_algorithms
                 thread.Start();
                 thread.Join();
                 form.Dispose();
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -368,6 +368,7 @@ namespace _2D_image_transformation_algorithms
                 imageattributes.SetColorMatrix(colorMatrix);
                 Graphics g = Graphics.FromImage(_resultBitmap);
                 g.DrawImage(bitmapImage, new Rectangle(0, 0, bitmapImage.Width, bitmapImage.Height), 0, 0, bitmapImage.Width, bitmapImage.Height, GraphicsUnit.Pixel, imageattributes);
+                g.Dispose();
                 bitmapImage = _resultBitmap;
             }
             catch
@@ -387,7 +388,7 @@ namespace _2D_image_transformation_algorithms
                 thread.Start();
                 thread.Join();
                 form.Dispose();
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -444,7 +445,7 @@ namespace _2D_image_transformation_algorithms
                 thread.Start();
                 thread.Join();
                 form.Dispose();
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -465,10 +466,10 @@ namespace _2D_image_transformation_algorithms
                     {
                         col = bitmapImage.GetPixel(i, j);
                         a = col.A;
-                        // The decimal weighted sum is cast straight to byte, so the weights should
-                        // sum to at most 1; with weights 0.299, 0.587, 0.114 a white pixel gives
-                        // 255.
-                        red_ = (byte)((red) * (decimal)(col.R) +
+                        // The decimal weighted sum is capped at 255 before the cast to byte, so
+                        // weights that sum above 1 brighten; with weights 0.299, 0.587, 0.114 a
+                        // white pixel gives 255.
+                        red_ = (byte)Math.Min(255m, (red) * (decimal)(col.R) +
                                         ((green) * (decimal)(col.G) +
                                         ((blue) * (decimal)(col.B))));
                         green_ = blue_ = red_;
@@ -494,7 +495,7 @@ namespace _2D_image_transformation_algorithms
                 thread.Start();
                 thread.Join();
                 form.Dispose();
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -518,9 +519,9 @@ namespace _2D_image_transformation_algorithms
                         for (int x = 0; x < bitmapImage.Width; ++x)
                         {
                             // In Format24bppRgb memory order is B, G, R, so p[2] is red and p[0]
-                            // is blue; the weighted sum is cast to byte, so weights whose sum
-                            // exceeds 1 can push bright pixels past 255.
-                            p[0] = p[1] = p[2] = (byte)((red) * (decimal)(p[2]) + ((green) * (decimal)(p[1]) + ((blue) * (decimal)(p[0]))));
+                            // is blue; the weighted sum is capped at 255 before the cast to byte,
+                            // so weights whose sum exceeds 1 brighten bright pixels to white.
+                            p[0] = p[1] = p[2] = (byte)Math.Min(255m, (red) * (decimal)(p[2]) + ((green) * (decimal)(p[1]) + ((blue) * (decimal)(p[0]))));
                             p += 3;
                         }
                         p += nOffset;
@@ -546,7 +547,7 @@ namespace _2D_image_transformation_algorithms
                 thread.Start();
                 thread.Join();
                 form.Dispose();
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -593,7 +594,7 @@ namespace _2D_image_transformation_algorithms
                 thread.Start();
                 thread.Join();
                 form.Dispose();
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -687,7 +688,7 @@ namespace _2D_image_transformation_algorithms
                 thread.Start();
                 thread.Join();
                 forml.Dispose();
-                Image = bitmapImage; 
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -786,7 +787,7 @@ namespace _2D_image_transformation_algorithms
                 var thread = new Thread(() => this.RotateImage(offset, angle));
                 thread.Start();
                 thread.Join();
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -805,7 +806,7 @@ namespace _2D_image_transformation_algorithms
                 thread.Start();
                 thread.Join();
                 form.Dispose();
-                Image = bitmapImage;
+                Image = (Bitmap)bitmapImage.Clone();
             }
             catch
             {
@@ -837,6 +838,7 @@ namespace _2D_image_transformation_algorithms
             // Drawn at its own pixel size, so the DPI does not matter (a new bitmap has none under
             // Mono, where SetResolution refuses to copy it).
             gfx.DrawImage(bitmapImage, dw/2 + 20, dh/2 + 20, bitmapImage.Width, bitmapImage.Height);
+            gfx.Dispose();
             bitmapImage = rotatedImage;
         }
     }
