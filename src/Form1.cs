@@ -53,7 +53,7 @@ namespace _2D_image_transformation_algorithms
                     LoadImage();
                     CreateHistogram();
                 }
-                catch (ApplicationException exc)
+                catch (Exception exc)
                 {
                     MessageBox.Show(exc.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -71,8 +71,11 @@ namespace _2D_image_transformation_algorithms
         private void LoadImage()//Načtení obrázku do PictureBoxu
         {
             // Mono does not draw a 24-bit image (JPEG, BMP, PNG without alpha) in a picture box of
-            // its own size, so the opened picture is shown as a 32-bit copy.
-            Img = new Bitmap(Img);
+            // its own size, so the opened picture is shown as a 32-bit copy; the file's own image
+            // is released, and with it the file.
+            Image file = Img;
+            Img = new Bitmap(file);
+            file.Dispose();
             int x = Img.Width;
             int y = Img.Height;
             PictureBox1.Width = x;
@@ -91,13 +94,15 @@ namespace _2D_image_transformation_algorithms
         }
         private void closeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Only the display is cleared. imgAlg keeps its image, so a later Apply works on the
-            // old picture.
+            // Only the display is cleared. imgAlg keeps its image, but Apply does nothing until a
+            // picture is opened again.
             PictureBox1.Image = null;
         }
 
         private void saveAssToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // With no image shown there is nothing to save.
+            if (PictureBox1.Image == null) return;
             SaveFileDialog saveDialog = new SaveFileDialog();//uložení souboru a změna názvu
             saveDialog.Filter = "JPeg Image|*.jpg|Png Image|*.Png|Tiff Image|*.Tiff|Bitmap Image|*.bmp|Gif Image|*.gif";
             saveDialog.Title = "Save the File";
@@ -110,45 +115,50 @@ namespace _2D_image_transformation_algorithms
                 if (saveDialog.FileName != "")
                 {
                     // OpenFile creates or overwrites the chosen file before the format is picked.
-                    // FilterIndex is 1-based and matches the order of the filter string.
-                    System.IO.FileStream fs =
-                    (System.IO.FileStream)saveDialog.OpenFile();
-
-                    switch (saveDialog.FilterIndex)
+                    // FilterIndex is 1-based and matches the order of the filter string. The file is
+                    // closed even when Save throws.
+                    using (System.IO.FileStream fs =
+                    (System.IO.FileStream)saveDialog.OpenFile())
                     {
-                        case 1:
-                            PictureBox1.Image.Save(fs,
-                            System.Drawing.Imaging.ImageFormat.Jpeg);
-                            break;
-                        case 2:
-                            PictureBox1.Image.Save(fs,
-                            System.Drawing.Imaging.ImageFormat.Png);
-                            break;
-                        case 3:
-                            PictureBox1.Image.Save(fs,
-                            System.Drawing.Imaging.ImageFormat.Tiff);
-                            break;
-                        case 4:
-                            PictureBox1.Image.Save(fs,
-                            System.Drawing.Imaging.ImageFormat.Bmp);
-                            break;
-                        case 5:
-                            PictureBox1.Image.Save(fs,
-                            System.Drawing.Imaging.ImageFormat.Gif);
-                            break;
+                        switch (saveDialog.FilterIndex)
+                        {
+                            case 1:
+                                PictureBox1.Image.Save(fs,
+                                System.Drawing.Imaging.ImageFormat.Jpeg);
+                                break;
+                            case 2:
+                                PictureBox1.Image.Save(fs,
+                                System.Drawing.Imaging.ImageFormat.Png);
+                                break;
+                            case 3:
+                                PictureBox1.Image.Save(fs,
+                                System.Drawing.Imaging.ImageFormat.Tiff);
+                                break;
+                            case 4:
+                                PictureBox1.Image.Save(fs,
+                                System.Drawing.Imaging.ImageFormat.Bmp);
+                                break;
+                            case 5:
+                                PictureBox1.Image.Save(fs,
+                                System.Drawing.Imaging.ImageFormat.Gif);
+                                break;
+                        }
                     }
-                    fs.Close();
                 }
             }
         }
 
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)//uložení
         {
-            // Save reuses the last Save As path. Image.Save(path) writes in the image's raw format
-            // and does not derive the format from the extension.
+            // With no image shown there is nothing to save.
+            if (PictureBox1.Image == null) return;
+            // Save reuses the last Save As path, in the format of the encoder that its extension
+            // names; Image.Save(path) alone would write the image's raw format.
             if (FilePathSave != "")
             {
-                PictureBox1.Image.Save(FilePathSave);
+                string extension = "*" + Path.GetExtension(FilePathSave).ToUpperInvariant();
+                System.Drawing.Imaging.ImageCodecInfo codec = System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders().FirstOrDefault(encoder => encoder.FilenameExtension.Split(';').Contains(extension));
+                PictureBox1.Image.Save(FilePathSave, codec == null ? PictureBox1.Image.RawFormat : new System.Drawing.Imaging.ImageFormat(codec.FormatID));
             }
             else
             {
@@ -545,8 +555,9 @@ namespace _2D_image_transformation_algorithms
 
         private void btnApplyBrightness_Click(object sender, EventArgs e)
         {
-            // The undo copy is taken before processing. With no image loaded this Clone throws
-            // before imgAlg is reached.
+            // With no image shown, none opened yet or closed, there is nothing to process.
+            if (PictureBox1.Image == null) return;
+            // The undo copy is taken before processing.
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             // DateTime.Now has a coarse resolution of several milliseconds, so very fast
             // operations can report 0 seconds.
@@ -562,6 +573,7 @@ namespace _2D_image_transformation_algorithms
 
         private void btnApplyBrightnessMatrix_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             imgAlg.UseBrightnessMatrix(TrackBarBright.Value * 0.0001f);
@@ -573,6 +585,7 @@ namespace _2D_image_transformation_algorithms
 
         private void btnApplyGamma_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             // All four values are passed on each call. The last flag tells imgAlg whether to use
@@ -663,6 +676,7 @@ namespace _2D_image_transformation_algorithms
 
         private void btnApplyContrast_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             // Contrast is passed as the raw slider value, -100..100 by default, without scaling.
@@ -675,6 +689,7 @@ namespace _2D_image_transformation_algorithms
 
         private void btnCreateNegative_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             // The decimal value from the field, 0..500 with default 255, is passed as it is to all
@@ -688,6 +703,7 @@ namespace _2D_image_transformation_algorithms
 
         private void bntNegaticeColorMatrix_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             imgAlg.UseNegativeMatrix(SetScaleNegative.Value);
@@ -699,6 +715,7 @@ namespace _2D_image_transformation_algorithms
 
         private void btnNegativeUnsafe_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             imgAlg.UseNegativeUnsafe(SetScaleNegative.Value);
@@ -710,6 +727,7 @@ namespace _2D_image_transformation_algorithms
 
         private void btnApplyInterpolation_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             // The new size is limited by the field maxima, which are reset after each resize to
@@ -726,6 +744,7 @@ namespace _2D_image_transformation_algorithms
 
         private void button3_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             // The three weights are each limited to 0..1 by their fields but are not normalized. A
@@ -739,6 +758,7 @@ namespace _2D_image_transformation_algorithms
 
         private void btnGrayScaleUnsafe_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             imgAlg.UseGreyscaleUnsafe(SetValueGreyscaleRed.Value, SetValueGreyscaleGreen.Value, SetValueGreyscaleBlue.Value);
@@ -750,6 +770,7 @@ namespace _2D_image_transformation_algorithms
 
         private void bntGrayScaleMatrix_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             imgAlg.UseGreyscaleMatrix(SetValueGreyscaleRed.Value, SetValueGreyscaleGreen.Value, SetValueGreyscaleBlue.Value);
@@ -986,6 +1007,7 @@ namespace _2D_image_transformation_algorithms
 
         private void btnApplyConvolutionMatrix_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             // Unlike the other Apply handlers, the filter runs inside a catch-all, so a failure
             // leaves the image unchanged while the undo copy has still been replaced.
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
@@ -1282,6 +1304,7 @@ namespace _2D_image_transformation_algorithms
 
         private void btnGeometricsApply_Click(object sender, EventArgs e)
         {
+            if (PictureBox1.Image == null) return;
             undoBitMap = (Bitmap)PictureBox1.Image.Clone();
             DateTime startTime = DateTime.Now;
             if (cbGeometricsRotationDefault.Checked)//defaultní rotace

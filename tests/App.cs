@@ -1,9 +1,11 @@
 namespace _2D_image_transformation_algorithms.Tests
 {
     using System;
+    using System.Collections.Generic;
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.IO;
+    using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
     using Xunit;
@@ -67,6 +69,37 @@ namespace _2D_image_transformation_algorithms.Tests
             {
                 ((RadioButton)control).PerformClick();
             }
+        }
+
+        /// <summary>
+        /// Runs the action, answering the windows it opens: a file dialog gets the path in its
+        /// file name field and is accepted, any other window is closed. Returns their titles.
+        /// </summary>
+        public static List<string> Answer(Form1 form, string path, Action action)
+        {
+            var seen = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form window in Application.OpenForms.Cast<Form>().Where(window => window != form).ToList())
+                {
+                    seen.Add(window.Text);
+                    ComboBox name = window.Controls.OfType<ComboBox>().FirstOrDefault(box => box.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null)
+                    {
+                        name.Text = path;
+                        ((Button)window.AcceptButton).PerformClick();
+                    }
+                    else
+                    {
+                        window.Close();
+                    }
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return seen;
         }
 
         public static void Menu(Form1 form, string name)

@@ -56,17 +56,35 @@ namespace _2D_image_transformation_algorithms.Tests
                     }
                     App.AssertColor(10, 100, 250, screen.GetPixel(20, 15));
                 }
+
+                // A file that is no picture is refused with a message, and the picture stays.
+                string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+                File.WriteAllText(path, "no picture");
+                Assert.Contains("Error", App.Answer(form, path, () => App.Menu(form, "openToolStripMenuItem")));
+                Assert.Equal(new Size(40, 30), App.Shown(form).Size);
             }
         }
 
         [Fact]
-        public void Close_clears_the_picture()
+        public void Close_clears_the_picture_and_apply_and_save_then_do_nothing()
         {
             using (Form1 form = App.Start())
             {
                 App.Open(form, App.Plain(2, 2, Sample));
                 App.Menu(form, "closeToolStripMenuItem");
                 Assert.Null(App.Shown(form));
+
+                string[] buttons = { "btnApplyBrightness", "btnApplyBrightnessMatrix", "btnApplyGamma", "btnApplyContrast", "btnCreateNegative", "bntNegaticeColorMatrix", "btnNegativeUnsafe",
+                    "btnApplyInterpolation", "button3", "btnGrayScaleUnsafe", "bntGrayScaleMatrix", "btnApplyConvolutionMatrix", "btnGeometricsApply" };
+                foreach (string button in buttons)
+                {
+                    App.Click(form, button);
+                    Assert.Null(App.Shown(form));
+                }
+                string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+                App.Set(form, "FilePathSave", path);
+                App.Menu(form, "saveToolStripMenuItem");
+                Assert.False(File.Exists(path));
             }
         }
 
@@ -104,6 +122,12 @@ namespace _2D_image_transformation_algorithms.Tests
                 App.AssertColor(10, 100, 250, App.Shown(form).GetPixel(0, 0));
                 App.Menu(form, "undoToolStripMenuItem");
                 App.AssertColor(245, 155, 5, App.Shown(form).GetPixel(0, 0));
+
+                // The previous image kept by the algorithms is not changed by the filter after it.
+                App.Click(form, "btnCreateNegative");
+                object algorithms = App.Get<object>(form, "imgAlg");
+                var last = (Bitmap)algorithms.GetType().GetMethod("GetLastImage").Invoke(algorithms, null);
+                App.AssertColor(245, 155, 5, last.GetPixel(0, 0));
             }
         }
 
@@ -264,6 +288,17 @@ namespace _2D_image_transformation_algorithms.Tests
                     App.AssertColor(255, 255, 255, App.Shown(form).GetPixel(0, 0), 1);
                     App.AssertColor(76, 76, 76, App.Shown(form).GetPixel(1, 0), 1);
                 }
+
+                // Weights that sum above 1 brighten to white; the next filter still works.
+                App.Open(form, App.Plain(1, 1, Color.FromArgb(100, 100, 100)));
+                foreach (string colour in new[] { "Red", "Green", "Blue" })
+                {
+                    App.Field(form, "SetValueGreyscale" + colour, 1);
+                }
+                App.Click(form, "btnGrayScaleUnsafe");
+                App.AssertColor(255, 255, 255, App.Shown(form).GetPixel(0, 0));
+                App.Click(form, "btnCreateNegative");
+                App.AssertColor(0, 0, 0, App.Shown(form).GetPixel(0, 0));
 
                 App.Field(form, "SetValueGreyscaleRed", 0.5m);
                 App.Click(form, "btnGrayscaleDefault");
